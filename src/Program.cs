@@ -44,7 +44,7 @@ namespace Text_Encryption
             char[] ch = input.ToCharArray();
             for (int i = 0; i < ch.Length; i++)
             {
-                if (Char.IsLetter(ch[i]))
+                if (Char.IsAsciiLetter(ch[i]))
                 {
                     char offset = Char.IsUpper(ch[i]) ? 'A' : 'a';
                     // Shifts the letter to 0-25, adds 13 and wraps at 26; for 'z': (122 + 13 - 97)

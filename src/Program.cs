@@ -15,12 +15,12 @@ namespace Text_Encryption
 
             // Get Your text Decrypted 
             Console.Write("Are You Want to Decrypt The text :(Yes/No)");
-            string str = Console.ReadLine();
+            string answer = Console.ReadLine();
 
 
             // Matching is exact and case-sensitive; any other answer, such as "yes", skips both
             // cases and the program ends.
-            switch (str)
+            switch (answer)
             {
                 // If user Wants to decrypt text as well
                 case "Yes":
